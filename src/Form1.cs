@@ -168,8 +168,9 @@ namespace Radial_Menu_Features
 
         private void UpdateFontName(RadialMenuFontListTool fontListTool)
         {
-            // Needs a selected value; a null SelectedValue throws here.
-            lblSampleText.Appearance.FontData.Name = fontListTool.SelectedValue.ToString();
+            // Before any font has been chosen SelectedValue is null, and the font stays as it is.
+            if (null != fontListTool.SelectedValue)
+                lblSampleText.Appearance.FontData.Name = fontListTool.SelectedValue.ToString();
         }
 
 		private void UpdateFontSize(RadialMenuNumericTool numericTool)
