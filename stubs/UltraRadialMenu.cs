@@ -279,7 +279,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
 
 			this.Size = settings.Size;
 			int diameter = Math.Min(this.Width, this.Height);
-			int buttonSize = diameter / 5;
+			int buttonSize = Math.Min(diameter / 5, diameter * 2 / settings.WedgeCount);
 			int arrowSize = Math.Max(buttonSize * 2 / 5, 12);
 			float radius = (diameter - buttonSize) / 2f - arrowSize;
 			Point centre = new Point(this.Width / 2, this.Height / 2);
