@@ -250,7 +250,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 			this.menu = menu;
 			this.BackColor = SystemColors.Window;
 			this.Font = new Font(FontFamily.GenericSansSerif, 7f);
-			this.SetStyle(ControlStyles.ResizeRedraw, true);
 			this.centerButton.Click += delegate
 			{
 				if (null != this.level.ParentTool)
