@@ -282,8 +282,8 @@ namespace Infragistics.Win.UltraWinRadialMenu
 			int arrowSize = Math.Max(buttonSize * 2 / 5, 12);
 			float radius = (diameter - buttonSize) / 2f - arrowSize;
 			Point centre = new Point(this.Width / 2, this.Height / 2);
-			Color backColor = this.StyleColor("BackColor", SystemColors.Control);
-			Color foreColor = this.StyleColor("ForeColor", SystemColors.ControlText);
+			Color backColor = this.MenuBackColor;
+			Color foreColor = this.MenuForeColor;
 			Color checkedColor = this.StyleColor("CheckedColor", Color.LightSkyBlue);
 
 			RadialMenuControl.Style(this.centerButton, backColor, foreColor);
@@ -390,12 +390,22 @@ namespace Infragistics.Win.UltraWinRadialMenu
 			return StyleManager.GetColor(this.menu.StyleLibraryName, colorName, defaultColor);
 		}
 
+		private Color MenuBackColor
+		{
+			get { return this.StyleColor("BackColor", SystemColors.Control); }
+		}
+
+		private Color MenuForeColor
+		{
+			get { return this.StyleColor("ForeColor", SystemColors.ControlText); }
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			using (Brush brush = new SolidBrush(this.StyleColor("BackColor", SystemColors.Control)))
+			using (Brush brush = new SolidBrush(this.MenuBackColor))
 				e.Graphics.FillEllipse(brush, 0, 0, this.Width - 1, this.Height - 1);
-			using (Pen pen = new Pen(this.StyleColor("ForeColor", SystemColors.ControlText)))
+			using (Pen pen = new Pen(this.MenuForeColor))
 				e.Graphics.DrawEllipse(pen, 0, 0, this.Width - 1, this.Height - 1);
 		}
 	}
