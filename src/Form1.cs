@@ -136,10 +136,16 @@ namespace Radial_Menu_Features
 					}
 					break;
 				case ("Copy"):
-					Clipboard.SetText(lblSampleText.Text);
+					// An empty label (after a Cut) puts nothing on the clipboard, which refuses empty text.
+					if (false == string.IsNullOrEmpty(lblSampleText.Text))
+						Clipboard.SetText(lblSampleText.Text);
 					break;
 				case ("Cut"):
-					Clipboard.SetText(lblSampleText.Text);
+					if (false == string.IsNullOrEmpty(lblSampleText.Text))
+					{
+						Clipboard.SetText(lblSampleText.Text);
+						lblSampleText.Text = string.Empty;
+					}
 					break;
 				case ("Paste"):
 					string data = Clipboard.GetText();
@@ -492,6 +498,7 @@ namespace Radial_Menu_Features
 				// Load the selected style library
 				//
 				 StyleManager.Load(resourceStream, true, this.ultraRadialMenu1.StyleLibraryName);
+				 resourceStream.Dispose();
 			}
 			else
 			{

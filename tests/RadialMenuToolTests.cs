@@ -145,10 +145,10 @@ namespace Radial_Menu_Features.Tests
 				string text = label.Text;
 
 				Clipboard.SetText("other");
-				FormDriver.Press(form, FormDriver.Tool(form, "Copy", "Cut"));
+				FormDriver.Press(form, FormDriver.Tool(form, "Copy"));
 				Assert.Equal(text, Clipboard.GetText());
 				Clipboard.SetText("other");
-				FormDriver.Press(form, FormDriver.Tool(form, "Copy"));
+				FormDriver.Press(form, FormDriver.Tool(form, "Copy", "Cut"));
 				Assert.Equal(text, Clipboard.GetText());
 
 				Clipboard.SetText("Pasted");
