@@ -132,7 +132,7 @@ namespace Radial_Menu_Features
 					// index 1, which is FontColor.
 					if (null != tool.LastToggledChildTool as RadialMenuColorTool)
 					{
-						this.ProcessToolClick(tool.LastToggledChildTool as RadialMenuColorTool);
+						this.ProcessToolClick(tool.LastToggledChildTool);
 					}
 					break;
 				case ("Copy"):
@@ -181,7 +181,7 @@ namespace Radial_Menu_Features
 
 		private void UpdateFontSize(RadialMenuNumericTool numericTool)
 		{
-			lblSampleText.Appearance.FontData.SizeInPoints = (float)(numericTool.Value);
+			lblSampleText.Appearance.FontData.SizeInPoints = (float)numericTool.Value;
 		}
 
 		private void ShowRadialMenu()
@@ -426,7 +426,7 @@ namespace Radial_Menu_Features
 			// Set the value on the RotationInDegrees property.
 			//
 			TrackBarWithLabel tbInfo = (TrackBarWithLabel)sender;
-			this.ultraRadialMenu1.MenuSettings.RotationInDegrees = (float)tbInfo.Value;
+			this.ultraRadialMenu1.MenuSettings.RotationInDegrees = tbInfo.Value;
 		}                 
 		#endregion tbRotation_ValueChanged
 
@@ -440,7 +440,7 @@ namespace Radial_Menu_Features
 			TrackBarWithLabel tbInfo = (TrackBarWithLabel)sender;
 			// The track bar runs from -50 to 200, so the fraction runs from -0.5 to 2.0. For
 			// example, -50 gives -0.5.
-			this.ultraRadialMenu1.MenuSettings.RotationAsPercentageOfWedge = (((float)(tbInfo.Value)) / 100.0f);
+			this.ultraRadialMenu1.MenuSettings.RotationAsPercentageOfWedge = tbInfo.Value / 100.0f;
 		}                 
 		#endregion tbRotationPercentage_ValueChanged
 
