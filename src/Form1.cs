@@ -283,8 +283,6 @@ namespace Radial_Menu_Features
 
 		private void ultraRadialMenu1_ToolCheckedChanged(object sender, RadialMenuToolCheckedChangedEventArgs e)
 		{
-			RadialMenuTool tool;
-
 			switch (e.Tool.Key)
 			{
 				case ("Align Left"):
@@ -300,8 +298,7 @@ namespace Radial_Menu_Features
 						ApplyTextAlignment(HAlign.Center);
 					
 					// Mirrors the Center state onto its parent tool, ParentCenter.
-					tool = e.Tool.ParentTool;
-					tool.SetChecked(e.Tool.Checked, false);
+					e.Tool.ParentTool.SetChecked(e.Tool.Checked, false);
 					break;
 				case ("ParentCenter"):
 					// The reverse direction: ParentCenter pushes its state down to its "Center"
