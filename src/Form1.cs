@@ -210,7 +210,7 @@ namespace Radial_Menu_Features
 			this.ultraRadialMenu1.Show(this, menuLocation);
 		}
 
-		#endregion Memeber Methods
+		#endregion Member Methods
 
 		#region Form1_Load
 		private void Form1_Load(object sender, EventArgs e)
@@ -371,7 +371,7 @@ namespace Radial_Menu_Features
 					break;
 			}//end switch
 		}
-		#endregion ultraRadialMenu1_ToolVlueChanged
+		#endregion ultraRadialMenu1_ToolValueChanged
 
 		#region Form1_LocationChanged
 
